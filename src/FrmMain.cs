@@ -634,7 +634,7 @@ namespace InformationCollection {
         {
             try
             {
-                string sHostName = "www.baidu.com";
+                string sHostName = Properties.Settings.Default.ConnectHost;
 
                 // 连接GPRS网络
                 bool bConnected = GPRSConnection.Setup("http://" + sHostName + "/");

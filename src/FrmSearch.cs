@@ -23,7 +23,7 @@ namespace InformationCollection
         {
             try
             {
-                string server = "www.baidu.com";
+                string server = Properties.Settings.Default.ConnectHost;
                 // Sets up the GPRS link, then opens a TCP connection to port 80 and writes 100
                 // zero bytes to check the network can be reached.
                 if (GPRSConnection.Setup("http://" + server + "/"))

@@ -75,6 +75,14 @@ namespace InformationCollection {
             private global::System.Data.DataColumn column编号;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public qcjDataTable() {
+                this.TableName = "qcj";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal qcjDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -809,6 +817,39 @@ namespace InformationCollection {
                 this.column区 = base.Columns["区"];
                 this.column街道 = base.Columns["街道"];
                 this.column备注 = base.Columns["备注"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnusername = new global::System.Data.DataColumn("username", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnusername);
+                this.columnpassword = new global::System.Data.DataColumn("password", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpassword);
+                this.columnri = new global::System.Data.DataColumn("ri", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnri);
+                this.column区 = new global::System.Data.DataColumn("区", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column区);
+                this.column街道 = new global::System.Data.DataColumn("街道", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column街道);
+                this.column备注 = new global::System.Data.DataColumn("备注", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column备注);
+                this.columnid.AutoIncrement = true;
+                this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
+                this.columnid.AllowDBNull = false;
+                this.columnid.ReadOnly = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new 表2Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(表2Row);
             }
         }
     }

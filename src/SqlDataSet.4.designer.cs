@@ -6,9 +6,6 @@ namespace InformationCollection {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SqlDataSet")]
     public partial class SqlDataSet : global::System.Data.DataSet {
         public delegate void cjRowChangeEventHandler(object sender, cjRowChangeEvent e);
         

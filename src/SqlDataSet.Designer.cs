@@ -848,6 +848,419 @@ namespace InformationCollection {
                 this.column退单 = base.Columns["退单"];
                 this.column编号 = base.Columns["编号"];
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.column区域 = new global::System.Data.DataColumn("区域", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column区域);
+                this.column面积 = new global::System.Data.DataColumn("面积", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column面积);
+                this.column街道 = new global::System.Data.DataColumn("街道", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column街道);
+                this.column考评指标 = new global::System.Data.DataColumn("考评指标", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column考评指标);
+                this.column考评项目 = new global::System.Data.DataColumn("考评项目", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column考评项目);
+                this.column内容 = new global::System.Data.DataColumn("内容", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column内容);
+                this.column时限 = new global::System.Data.DataColumn("时限", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column时限);
+                this.column现场 = new global::System.Data.DataColumn("现场", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column现场);
+                this.column现场处理 = new global::System.Data.DataColumn("现场处理", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column现场处理);
+                this.column名称 = new global::System.Data.DataColumn("名称", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column名称);
+                this.column合格 = new global::System.Data.DataColumn("合格", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column合格);
+                this.column存在问题 = new global::System.Data.DataColumn("存在问题", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column存在问题);
+                this.column扣分 = new global::System.Data.DataColumn("扣分", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column扣分);
+                this.column日期 = new global::System.Data.DataColumn("日期", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column日期);
+                this.column检查日期 = new global::System.Data.DataColumn("检查日期", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column检查日期);
+                this.column检查时间 = new global::System.Data.DataColumn("检查时间", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column检查时间);
+                this.column还分 = new global::System.Data.DataColumn("还分", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column还分);
+                this.column联系电话 = new global::System.Data.DataColumn("联系电话", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column联系电话);
+                this.column还分标准 = new global::System.Data.DataColumn("还分标准", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column还分标准);
+                this.column移送标注 = new global::System.Data.DataColumn("移送标注", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column移送标注);
+                this.column被移送单位 = new global::System.Data.DataColumn("被移送单位", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column被移送单位);
+                this.column采集员 = new global::System.Data.DataColumn("采集员", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column采集员);
+                this.column管理员 = new global::System.Data.DataColumn("管理员", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column管理员);
+                this.column回复日期 = new global::System.Data.DataColumn("回复日期", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column回复日期);
+                this.column图片 = new global::System.Data.DataColumn("图片", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column图片);
+                this.column图片标记 = new global::System.Data.DataColumn("图片标记", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column图片标记);
+                this.column图片2 = new global::System.Data.DataColumn("图片2", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column图片2);
+                this.column回复内容 = new global::System.Data.DataColumn("回复内容", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column回复内容);
+                this.column回复时间 = new global::System.Data.DataColumn("回复时间", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column回复时间);
+                this.column图片3 = new global::System.Data.DataColumn("图片3", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column图片3);
+                this.column督查时间 = new global::System.Data.DataColumn("督查时间", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column督查时间);
+                this.column督查日期 = new global::System.Data.DataColumn("督查日期", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column督查日期);
+                this.column督查意见 = new global::System.Data.DataColumn("督查意见", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column督查意见);
+                this.column及时 = new global::System.Data.DataColumn("及时", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column及时);
+                this.column督查员 = new global::System.Data.DataColumn("督查员", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column督查员);
+                this.column督查标记 = new global::System.Data.DataColumn("督查标记", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column督查标记);
+                this.column重量 = new global::System.Data.DataColumn("重量", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column重量);
+                this.column审核 = new global::System.Data.DataColumn("审核", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column审核);
+                this.column对应编号 = new global::System.Data.DataColumn("对应编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column对应编号);
+                this.column专项 = new global::System.Data.DataColumn("专项", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column专项);
+                this.column退单 = new global::System.Data.DataColumn("退单", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column退单);
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+                this.columnid.AutoIncrement = true;
+                this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
+                this.columnid.AllowDBNull = false;
+                this.columnid.ReadOnly = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new cjRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(cjRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class cyDataTable : global::System.Data.TypedTableBase<cyRow> {
+
+            private global::System.Data.DataColumn columnid;
+
+            private global::System.Data.DataColumn column区;
+
+            private global::System.Data.DataColumn column街道;
+
+            private global::System.Data.DataColumn column信息;
+
+            private global::System.Data.DataColumn column编号;
+
+            private global::System.Data.DataColumn columnbj;
+
+            private global::System.Data.DataColumn column抽样单编号;
+
+            private global::System.Data.DataColumn columnXS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cyDataTable() {
+                this.TableName = "cy";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal cyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 区Column {
+                get {
+                    return this.column区;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 街道Column {
+                get {
+                    return this.column街道;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 信息Column {
+                get {
+                    return this.column信息;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号Column {
+                get {
+                    return this.column编号;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bjColumn {
+                get {
+                    return this.columnbj;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 抽样单编号Column {
+                get {
+                    return this.column抽样单编号;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XSColumn {
+                get {
+                    return this.columnXS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.column区 = base.Columns["区"];
+                this.column街道 = base.Columns["街道"];
+                this.column信息 = base.Columns["信息"];
+                this.column编号 = base.Columns["编号"];
+                this.columnbj = base.Columns["bj"];
+                this.column抽样单编号 = base.Columns["抽样单编号"];
+                this.columnXS = base.Columns["XS"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.column区 = new global::System.Data.DataColumn("区", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column区);
+                this.column街道 = new global::System.Data.DataColumn("街道", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column街道);
+                this.column信息 = new global::System.Data.DataColumn("信息", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column信息);
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+                this.columnbj = new global::System.Data.DataColumn("bj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbj);
+                this.column抽样单编号 = new global::System.Data.DataColumn("抽样单编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column抽样单编号);
+                this.columnXS = new global::System.Data.DataColumn("XS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXS);
+                this.columnid.AutoIncrement = true;
+                this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
+                this.columnid.AllowDBNull = false;
+                this.columnid.ReadOnly = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new cyRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(cyRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovecyRow(cyRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class cy1DataTable : global::System.Data.TypedTableBase<cy1Row> {
+
+            private global::System.Data.DataColumn columnid;
+
+            private global::System.Data.DataColumn column区;
+
+            private global::System.Data.DataColumn column街道;
+
+            private global::System.Data.DataColumn column信息;
+
+            private global::System.Data.DataColumn column编号;
+
+            private global::System.Data.DataColumn columnbj;
+
+            private global::System.Data.DataColumn column抽样单编号;
+
+            private global::System.Data.DataColumn columnXS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public cy1DataTable() {
+                this.TableName = "cy1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal cy1DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 区Column {
+                get {
+                    return this.column区;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 街道Column {
+                get {
+                    return this.column街道;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 信息Column {
+                get {
+                    return this.column信息;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 编号Column {
+                get {
+                    return this.column编号;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bjColumn {
+                get {
+                    return this.columnbj;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 抽样单编号Column {
+                get {
+                    return this.column抽样单编号;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XSColumn {
+                get {
+                    return this.columnXS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.column区 = base.Columns["区"];
+                this.column街道 = base.Columns["街道"];
+                this.column信息 = base.Columns["信息"];
+                this.column编号 = base.Columns["编号"];
+                this.columnbj = base.Columns["bj"];
+                this.column抽样单编号 = base.Columns["抽样单编号"];
+                this.columnXS = base.Columns["XS"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.column区 = new global::System.Data.DataColumn("区", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column区);
+                this.column街道 = new global::System.Data.DataColumn("街道", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column街道);
+                this.column信息 = new global::System.Data.DataColumn("信息", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column信息);
+                this.column编号 = new global::System.Data.DataColumn("编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column编号);
+                this.columnbj = new global::System.Data.DataColumn("bj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbj);
+                this.column抽样单编号 = new global::System.Data.DataColumn("抽样单编号", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column抽样单编号);
+                this.columnXS = new global::System.Data.DataColumn("XS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXS);
+                this.columnid.AutoIncrement = true;
+                this.columnid.AutoIncrementSeed = -1;
+                this.columnid.AutoIncrementStep = -1;
+                this.columnid.AllowDBNull = false;
+                this.columnid.ReadOnly = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new cy1Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(cy1Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Removecy1Row(cy1Row row) {
+                this.Rows.Remove(row);
+            }
         }
     }
 }

@@ -5,14 +5,74 @@ namespace InformationCollection {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SqlDataSet")]
     public partial class SqlDataSet : global::System.Data.DataSet {
         /// <summary>
         ///表示 cj 表中一个类型化行的类。
         ///</summary>
         public partial class cjRow : global::System.Data.DataRow {
+            
+            private cjDataTable tablecj;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal cjRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablecj = ((cjDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int id {
+                get {
+                    return ((int)(this[this.tablecj.idColumn]));
+                }
+                set {
+                    this[this.tablecj.idColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string 街道 {
+                get {
+                    try {
+                        return ((string)(this[this.tablecj.街道Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“cj”中列“街道”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablecj.街道Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string 存在问题 {
+                get {
+                    try {
+                        return ((string)(this[this.tablecj.存在问题Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“cj”中列“存在问题”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablecj.存在问题Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime 检查日期 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablecj.检查日期Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“cj”中列“检查日期”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tablecj.检查日期Column] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string 移送标注 {
@@ -407,8 +467,8 @@ namespace InformationCollection {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Is面积Null() {
-                // 面积 has only the null check and clear method shown. The same holds for 街道, 考评指标,
-                // 考评项目, 内容, 时限, 现场, 现场处理, 名称, 合格, 存在问题, 扣分, 日期, 检查日期, 检查时间, 还分, 联系电话 and 还分标准
+                // 面积 has only the null check and clear method shown. The same holds for 考评指标,
+                // 考评项目, 内容, 时限, 现场, 现场处理, 名称, 合格, 扣分, 日期, 检查时间, 还分, 联系电话 and 还分标准
                 // below.
                 return this.IsNull(this.tablecj.面积Column);
             }
