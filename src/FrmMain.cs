@@ -685,29 +685,15 @@ namespace InformationCollection {
                     // entity array. Save and load items with the same text share a slot.
                     int index = Convert.ToInt32((sender as MenuItem).Text) - 1;
 
-                    // 控件移动后触发事件
-                    this.cbField.SelectedIndexChanged -= new EventHandler(this.cbField_SelectedIndexChanged);
-
-                    this.cbStreet.SelectedIndexChanged -= new EventHandler(this.cbStreet_SelectedIndexChanged);
-
-                    this.cbSample.SelectedIndexChanged -= new EventHandler(this.cbSample_SelectedIndexChanged);
-
-                    // If a saved value is not in the current list, setting SelectedItem does not
-                    // select it and the previous selection remains. The restored text and score
-                    // can then belong to a different sheet.
+                    // Each selection runs its handler, which rebuilds the next list and reads the
+                    // chosen sheet's 编号, so a draft of another street comes back with its own
+                    // sheet. A saved value that is no longer in the list leaves the previous one.
                     this.cbField.SelectedItem = this.entity[index].Field;
                     this.cbStreet.SelectedItem = this.entity[index].Street;
                     this.cbSample.SelectedItem = this.entity[index].Sample;
 
-                    this.cbField.SelectedIndexChanged += new EventHandler(this.cbField_SelectedIndexChanged);
-
-                    this.cbStreet.SelectedIndexChanged += new EventHandler(this.cbStreet_SelectedIndexChanged);
-
-                    this.cbSample.SelectedIndexChanged += new EventHandler(this.cbSample_SelectedIndexChanged);
-
-                    // The problem text is restored after the handlers are re-attached. Nothing
-                    // here triggers them, so the text is not replaced by the sheet's own issue
-                    // text.
+                    // The problem text is restored after the handlers have replaced it with the
+                    // sheet's own issue text.
                     this.txtProblem.Text = this.entity[index].Probrem;
                     this.cbScore.SelectedItem = this.entity[index].Score;
                     this.cbSpecific.Checked = this.entity[index].Specific;
