@@ -177,7 +177,6 @@ namespace InformationCollection
             this.qcjDataGrid.Size = new System.Drawing.Size(480, 500);
             this.qcjDataGrid.TabIndex = 7;
             this.qcjDataGrid.TableStyles.Add(this.qcjTableStyleDataGridTableStyle);
-            this.qcjDataGrid.Visible = false;
             // 
             // qcjTableStyleDataGridTableStyle
             // 

@@ -21,6 +21,9 @@ namespace InformationCollection
         private void FrmReply_Load(object sender, EventArgs e)
         {
             FlashData();
+            // Both grids are shown until their rows are bound, since Mono's DataGrid throws when
+            // rows arrive before it has a window; then only the chosen one stays.
+            rbCj_CheckedChanged(sender, e);
         }
 
         private void FlashData()

@@ -63,6 +63,12 @@ namespace InformationCollection.Tests
             Exec("INSERT INTO \"表2\" (username, password, ri, \"区\", \"街道\") VALUES (@p0, @p1, @p2, @p3, @p4)", username, password, ri, district, street);
         }
 
+        /// <summary>A cj or qcj record transferred to a unit; returns its id.</summary>
+        public static int Record(string table, string street, string problem, string unit, byte[] picture)
+        {
+            return (int)Rows("INSERT INTO " + table + " (\"区域\", \"街道\", \"存在问题\", \"检查日期\", \"被移送单位\", \"图片\") VALUES ('虹口', @p0, @p1, @p2, @p3, @p4) RETURNING id", street, problem, new DateTime(2026, 12, 1), unit, picture).Single()[0];
+        }
+
         public static void Sheet(string table, string district, string street, string info, string code, string sampleCode, string xs)
         {
             Exec("INSERT INTO " + table + " (\"区\", \"街道\", \"信息\", \"编号\", \"抽样单编号\", \"XS\") VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", district, street, info, code, sampleCode, xs);
@@ -158,7 +164,8 @@ namespace InformationCollection.Tests
                 }
                 else
                 {
-                    this.OnDialog(form);
+                    // Posted, so that the dialog's own message boxes are answered by later ticks.
+                    form.BeginInvoke((Action)(() => this.OnDialog(form)));
                 }
             }
         }
