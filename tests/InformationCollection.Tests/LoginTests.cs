@@ -47,6 +47,21 @@ namespace InformationCollection.Tests
         }
 
         [Fact]
+        public void A_rectification_unit_opens_the_reply_form()
+        {
+            Db.User("cg", "1", 1, null, null);
+            FrmReply opened = null;
+            var ui = new Ui();
+            ui.OnDialog = form =>
+            {
+                opened = form as FrmReply;
+                form.Close();
+            };
+            Login(ui, "cg", "1");
+            Assert.Equal("cg", opened.LoginName);
+        }
+
+        [Fact]
         public void A_wrong_password_is_refused_and_opens_nothing()
         {
             Db.User("hk", "123", 0, "虹口", null);
