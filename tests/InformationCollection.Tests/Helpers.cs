@@ -20,18 +20,9 @@ namespace InformationCollection.Tests
             Exec("TRUNCATE cj, qcj, cy, cy1, \"表2\" RESTART IDENTITY");
         }
 
-        public static int Exec(string sql, params object[] values)
+        public static void Exec(string sql, params object[] values)
         {
-            using (var connection = new NpgsqlConnection(Properties.Settings.Default.SqlConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
-                }
-                connection.Open();
-                return command.ExecuteNonQuery();
-            }
+            Rows(sql, values);
         }
 
         public static List<object[]> Rows(string sql, params object[] values)
