@@ -118,28 +118,28 @@ namespace InformationCollection
             // 
             this.lbScore.Location = new System.Drawing.Point(263, 27);
             this.lbScore.Name = "lbScore";
-            this.lbScore.Size = new System.Drawing.Size(64, 28);
+            this.lbScore.Size = new System.Drawing.Size(64, 40);
             this.lbScore.Text = "扣分";
             // 
             // lbProblem
             // 
             this.lbProblem.Location = new System.Drawing.Point(27, 144);
             this.lbProblem.Name = "lbProblem";
-            this.lbProblem.Size = new System.Drawing.Size(120, 28);
+            this.lbProblem.Size = new System.Drawing.Size(120, 40);
             this.lbProblem.Text = "存在问题";
             // 
             // lbStreet
             // 
             this.lbStreet.Location = new System.Drawing.Point(27, 87);
             this.lbStreet.Name = "lbStreet";
-            this.lbStreet.Size = new System.Drawing.Size(64, 28);
+            this.lbStreet.Size = new System.Drawing.Size(64, 40);
             this.lbStreet.Text = "街道";
             // 
             // lbField
             // 
             this.lbField.Location = new System.Drawing.Point(27, 27);
             this.lbField.Name = "lbField";
-            this.lbField.Size = new System.Drawing.Size(64, 28);
+            this.lbField.Size = new System.Drawing.Size(64, 40);
             this.lbField.Text = "区域";
             // 
             // cbStreet
@@ -170,7 +170,7 @@ namespace InformationCollection
             // 
             this.lbImage.Location = new System.Drawing.Point(27, 320);
             this.lbImage.Name = "lbImage";
-            this.lbImage.Size = new System.Drawing.Size(120, 28);
+            this.lbImage.Size = new System.Drawing.Size(120, 40);
             this.lbImage.Text = "上传图片";
             // 
             // FrmCollection

@@ -116,7 +116,7 @@ namespace InformationCollection
             // 
             this.btSearch.Location = new System.Drawing.Point(296, 626);
             this.btSearch.Name = "btSearch";
-            this.btSearch.Size = new System.Drawing.Size(144, 45);
+            this.btSearch.Size = new System.Drawing.Size(144, 50);
             this.btSearch.TabIndex = 22;
             this.btSearch.Text = "查询";
             this.btSearch.Click += new System.EventHandler(this.btSearch_Click);
@@ -125,28 +125,28 @@ namespace InformationCollection
             // 
             this.lbDate.Location = new System.Drawing.Point(42, 475);
             this.lbDate.Name = "lbDate";
-            this.lbDate.Size = new System.Drawing.Size(120, 28);
+            this.lbDate.Size = new System.Drawing.Size(120, 40);
             this.lbDate.Text = "检查日期";
             // 
             // lbStreet
             // 
             this.lbStreet.Location = new System.Drawing.Point(244, 419);
             this.lbStreet.Name = "lbStreet";
-            this.lbStreet.Size = new System.Drawing.Size(64, 28);
+            this.lbStreet.Size = new System.Drawing.Size(64, 40);
             this.lbStreet.Text = "街道";
             // 
             // lbField
             // 
             this.lbField.Location = new System.Drawing.Point(42, 419);
             this.lbField.Name = "lbField";
-            this.lbField.Size = new System.Drawing.Size(64, 28);
+            this.lbField.Size = new System.Drawing.Size(64, 40);
             this.lbField.Text = "区域";
             // 
             // lbProblem
             // 
             this.lbProblem.Location = new System.Drawing.Point(42, 534);
             this.lbProblem.Name = "lbProblem";
-            this.lbProblem.Size = new System.Drawing.Size(120, 28);
+            this.lbProblem.Size = new System.Drawing.Size(120, 40);
             this.lbProblem.Text = "存在问题";
             // 
             // pbPhoto

@@ -91,21 +91,21 @@ namespace InformationCollection
             // 
             this.lbDate.Location = new System.Drawing.Point(43, 402);
             this.lbDate.Name = "lbDate";
-            this.lbDate.Size = new System.Drawing.Size(120, 28);
+            this.lbDate.Size = new System.Drawing.Size(120, 40);
             this.lbDate.Text = "检查日期";
             // 
             // lbStreet
             // 
             this.lbStreet.Location = new System.Drawing.Point(235, 346);
             this.lbStreet.Name = "lbStreet";
-            this.lbStreet.Size = new System.Drawing.Size(64, 28);
+            this.lbStreet.Size = new System.Drawing.Size(64, 40);
             this.lbStreet.Text = "街道";
             // 
             // lbProblem
             // 
             this.lbProblem.Location = new System.Drawing.Point(39, 454);
             this.lbProblem.Name = "lbProblem";
-            this.lbProblem.Size = new System.Drawing.Size(120, 28);
+            this.lbProblem.Size = new System.Drawing.Size(120, 40);
             this.lbProblem.Text = "存在问题";
             // 
             // txtID
@@ -127,7 +127,7 @@ namespace InformationCollection
             // 
             this.label1.Location = new System.Drawing.Point(43, 551);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(120, 28);
+            this.label1.Size = new System.Drawing.Size(120, 40);
             this.label1.Text = "回复内容";
             // 
             // txtReply
@@ -143,7 +143,7 @@ namespace InformationCollection
             // 
             this.btUpload.Location = new System.Drawing.Point(39, 642);
             this.btUpload.Name = "btUpload";
-            this.btUpload.Size = new System.Drawing.Size(144, 40);
+            this.btUpload.Size = new System.Drawing.Size(144, 50);
             this.btUpload.TabIndex = 41;
             this.btUpload.Text = "上传图片";
             this.btUpload.Click += new System.EventHandler(this.btUpload_Click);
@@ -152,7 +152,7 @@ namespace InformationCollection
             // 
             this.btSend.Location = new System.Drawing.Point(298, 642);
             this.btSend.Name = "btSend";
-            this.btSend.Size = new System.Drawing.Size(144, 40);
+            this.btSend.Size = new System.Drawing.Size(144, 50);
             this.btSend.TabIndex = 41;
             this.btSend.Text = "回复";
             this.btSend.Click += new System.EventHandler(this.btSend_Click);
