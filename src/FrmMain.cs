@@ -131,6 +131,9 @@ namespace InformationCollection {
                 this.cbScore.SelectedIndex = 0;
                 this.cbSpecific.Checked = false;
                 this.pbSelImage.Image = null;
+                this.btAdd.Enabled = true;
+                this.menuItem5.Enabled = true;
+                this.menuItem6.Enabled = true;
 
                 // 全功能
                 if (this.LoginRole == "all")
@@ -174,8 +177,8 @@ namespace InformationCollection {
                     if (this.cbField.Items.Count == 0)
                     {
                         MessageBox.Show("本区域不需要录入!");
-                        // Sending and both draft menus are disabled here. No code in Flash turns
-                        // them back on, so they stay off until the form is recreated.
+                        // Sending and both draft menus are disabled here, until a refresh finds
+                        // sheets again.
                         this.btAdd.Enabled = false;
                         this.menuItem5.Enabled = false;
                         this.menuItem6.Enabled = false;
@@ -567,7 +570,7 @@ namespace InformationCollection {
                                                  where s.编号.Trim() == this.Code
                                                  select s.id).First());
                         this.selData1.Removecy1Row((from s in this.selData1
-                                                    where s.编号 == this.Code
+                                                    where s.编号.Trim() == this.Code
                                                     select s).First());
                     }
                     else
@@ -580,7 +583,7 @@ namespace InformationCollection {
                         // This step mirrors the "all" branch and removes the sent sheet from
                         // selData, so Flash(false) no longer lists it.
                         this.selData.RemovecyRow((from s in this.selData
-                                                  where s.编号 == this.Code
+                                                  where s.编号.Trim() == this.Code
                                                   select s).First());
                     }
 

@@ -138,6 +138,12 @@ namespace InformationCollection.Tests
                 Assert.False(Ui.Get<Button>(form, "btAdd").Enabled);
                 Assert.False(Ui.Get<MenuItem>(form, "menuItem5").Enabled);
                 Assert.False(Ui.Get<MenuItem>(form, "menuItem6").Enabled);
+
+                Db.Sheet("cy", "虹口", "曲阳", "积水", "C2", "S2", "DL002");
+                Click(form, "btFlash");
+                Assert.True(Ui.Get<Button>(form, "btAdd").Enabled);
+                Assert.True(Ui.Get<MenuItem>(form, "menuItem5").Enabled);
+                Assert.True(Ui.Get<MenuItem>(form, "menuItem6").Enabled);
             });
             Assert.Equal(new[] { "本区域不需要录入!" }, ui.Messages);
         }
@@ -161,7 +167,7 @@ namespace InformationCollection.Tests
         [Fact]
         public void A_district_send_writes_qcj_and_the_sheet_stays_sent()
         {
-            Db.Sheet("cy", "虹口", "曲阳", "积水", "C1", "S1", "DL001");
+            Db.Sheet("cy", "虹口", "曲阳", "积水", "C1  ", "S1", "DL001");
             Db.Sheet("cy", "虹口", "曲阳", "垃圾", "C2", "S2", "LJ001");
             ui.Run(() =>
             {
@@ -179,13 +185,13 @@ namespace InformationCollection.Tests
             var row = Db.Rows("SELECT \"区域\", \"街道\", \"存在问题\", \"采集员\", \"扣分\", \"专项\", \"编号\", \"名称\", \"图片\", \"检查日期\" FROM qcj").Single();
             Assert.Equal(new object[] { "虹口", "曲阳", "道路 积水 未清理", "hk", "0.5", "是", "C1", "S1", DBNull.Value, DateTime.Today }, row);
             Assert.Empty(Db.Rows("SELECT id FROM cj"));
-            Assert.Equal("1", Db.Rows("SELECT bj FROM cy WHERE \"编号\" = 'C1'").Single()[0]);
+            Assert.Equal("1", Db.Rows("SELECT bj FROM cy WHERE \"编号\" = 'C1  '").Single()[0]);
         }
 
         [Fact]
         public void A_city_send_writes_cj_with_the_XS_and_marks_the_cy1_sheet()
         {
-            Db.Sheet("cy1", "浦东", "塘桥", "厕所脏", "D1", "T1", "CS001");
+            Db.Sheet("cy1", "浦东", "塘桥", "厕所脏", "D1  ", "T1", "CS001");
             ui.Run(() =>
             {
                 var form = Open("sj", "all", null);
