@@ -368,9 +368,10 @@ namespace InformationCollection
                 }
                 // The special-campaign flag is stored as the text "是" or "否", not as a boolean.
                 string specific = cbSpecific.Checked == true ? "是" : "否";
-                // District and street are read from the selected items, not from the typed text.
-                string field = cbField.SelectedItem.ToString();
-                string street = cbStreet.SelectedItem.ToString();
+                // District and street are read from the text, which is the selected item or what
+                // was typed.
+                string field = cbField.Text;
+                string street = cbStreet.Text;
                 // The bar values are fixed steps on the 0 to 10 range set at load: 2 before the
                 // insert, 7 and then 10 after it returns. They show stage, not real progress.
                 progressBar1.Value = 2;
@@ -383,11 +384,11 @@ namespace InformationCollection
                     // is passed to the insert as is. DateTime.Now is read separately for the two
                     // timestamp arguments, so they can differ slightly; the date argument keeps
                     // only the day.
-                    selCj.InsertQuery(field, street, txtProblem.Text, DateTime.Now, LoginName, "是", "否", cbScore.SelectedItem.ToString(), DateTime.Now, DateTime.Now.Date, imagebytes, specific, "", "");
+                    selCj.InsertQuery(field, street, txtProblem.Text, DateTime.Now, LoginName, "是", "否", cbScore.Text, DateTime.Now, DateTime.Now.Date, imagebytes, specific, "", "");
                 }
                 else
                 {
-                    selQcj.InsertQuery(field, street, txtProblem.Text, DateTime.Now, LoginName, "是", "否", cbScore.SelectedItem.ToString(), DateTime.Now, DateTime.Now.Date, imagebytes, specific, "", "");
+                    selQcj.InsertQuery(field, street, txtProblem.Text, DateTime.Now, LoginName, "是", "否", cbScore.Text, DateTime.Now, DateTime.Now.Date, imagebytes, specific, "", "");
                 }
                 progressBar1.Value = 7;
                 progressBar1.Value = progressBar1.Maximum;

@@ -74,6 +74,23 @@ namespace InformationCollection.Tests
         }
 
         [Fact]
+        public void Typed_district_street_and_score_are_sent_as_typed()
+        {
+            ui.Run(() =>
+            {
+                var form = Open("虹口");
+                Ui.Get<ComboBox>(form, "cbField").Text = "虹口区";
+                Ui.Get<ComboBox>(form, "cbStreet").Text = "新街道";
+                Ui.Get<ComboBox>(form, "cbScore").Text = "4";
+                Ui.Get<TextBox>(form, "txtProblem").Text = "乱张贴";
+                Ui.Get<Button>(form, "btAdd").PerformClick();
+            });
+            Assert.Equal(new[] { "发送成功" }, ui.Messages);
+            var row = Db.Rows("SELECT \"区域\", \"街道\", \"扣分\" FROM qcj").Single();
+            Assert.Equal(new object[] { "虹口区", "新街道", "4" }, row);
+        }
+
+        [Fact]
         public void A_missing_field_is_named_and_nothing_is_written()
         {
             ui.Run(() =>
