@@ -78,10 +78,8 @@ namespace InformationCollection
                 string sid = txtID.Text.Trim();
                 // Progress steps 2, 4 and 8 are out of a Maximum of 10 set in the designer.
                 this.progressBar2.Value = 2;
-                // The pattern also matches an empty string, a lone sign or a decimal such as
-                // "1.5", and those make Convert.ToInt32 throw; the outer catch then reports it as
-                // a network problem.
-                if (System.Text.RegularExpressions.Regex.IsMatch(sid, @"^[+-]?\d*[.]?\d*$"))
+                // Only a whole number with an optional sign passes; anything else is asked for again.
+                if (System.Text.RegularExpressions.Regex.IsMatch(sid, @"^[+-]?\d+$"))
                 {
                     DataTable dt = new DataTable();
                     // The combo text picks the table: "市检查" queries cj and anything else queries
