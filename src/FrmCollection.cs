@@ -17,7 +17,7 @@ namespace InformationCollection
         private string LoginRole;
         /// <summary>
         /// Holds the raw bytes of the picked photo. It is null until a photo is chosen and again
-        /// after each successful send.
+        /// after each successful send or failed pick.
         /// </summary>
         private Byte[] imagebytes;
         /// <summary>
@@ -311,28 +311,30 @@ namespace InformationCollection
                     pbSelImage.Image = null;
                     // The whole file is read into imagebytes. Those bytes are what gets saved, and
                     // the preview is only decoded from them.
-                    FileStream fs = new FileStream(openFile.FileName, FileMode.Open);
+                    FileStream fs = new FileStream(openFile.FileName, FileMode.Open, FileAccess.Read);
                     imagebytes = new byte[fs.Length];
                     BinaryReader br = new BinaryReader(fs);
                     // Convert.ToInt32 limits the read to files under 2 GB. The array allocated on
                     // the previous line is replaced by the one ReadBytes returns.
                     imagebytes = br.ReadBytes(Convert.ToInt32(fs.Length));
-                    MemoryStream ms = new MemoryStream(imagebytes);
-                    Bitmap bmp = new Bitmap(ms);
-                    // The preview is built from a bitmap handle rather than from the stream-backed
-                    // Bitmap, so the stream and the Bitmap can be disposed below while the picture
-                    // box keeps showing the image.
-                    Image im = Image.FromHbitmap(bmp.GetHbitmap());
-                    pbSelImage.Image = im;
+                    // The file is closed before decoding, so a file that is no picture stays
+                    // unlocked.
                     fs.Dispose();
                     br.Close();
+                    MemoryStream ms = new MemoryStream(imagebytes);
+                    Bitmap bmp = new Bitmap(ms);
+                    // The preview is a copy of the stream-backed Bitmap, so the stream and the
+                    // Bitmap can be disposed below while the picture box keeps showing the image.
+                    Image im = new Bitmap(bmp);
+                    pbSelImage.Image = im;
                     ms.Dispose();
                     bmp.Dispose();
                 }
             }
             catch (Exception ex) {
                 // Any failure in picking, reading or decoding the picture ends here with a
-                // message; the form stays usable.
+                // message and no photo, as the empty preview shows; the form stays usable.
+                imagebytes = null;
                 MessageBox.Show("读取图片失败!" + ex.Message);
             }
         }

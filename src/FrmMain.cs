@@ -508,26 +508,28 @@ namespace InformationCollection {
                     // The old preview is cleared before reading. If the file fails to load, the
                     // preview stays empty and the message is shown.
                     this.pbSelImage.Image = null;
-                    System.IO.FileStream fs = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open);
+                    System.IO.FileStream fs = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     this.imagebytes = new byte[fs.Length];
                     System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
                     // The whole file is read into imagebytes, and those exact bytes are inserted
-                    // with the record. The picture box shows a copy made through an HBITMAP, so
-                    // the Bitmap and streams can be disposed afterwards.
+                    // with the record. The file is closed before decoding, and the picture box
+                    // shows a copy of the Bitmap, so the Bitmap and stream can be disposed.
                     this.imagebytes = br.ReadBytes(Convert.ToInt32(fs.Length));
-                    System.IO.MemoryStream ms = new System.IO.MemoryStream(this.imagebytes);
-                    Bitmap bm = new Bitmap(ms);
-                    Image im = Image.FromHbitmap(bm.GetHbitmap());
-                    this.pbSelImage.Image = im;
-
                     fs.Dispose();
                     br.Close();
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream(this.imagebytes);
+                    Bitmap bm = new Bitmap(ms);
+                    Image im = new Bitmap(bm);
+                    this.pbSelImage.Image = im;
+
                     ms.Dispose();
                     bm.Dispose();
                 }
             }
             catch (Exception ex)
             {
+                // No photo is kept from a failed pick, as the empty preview shows.
+                this.imagebytes = null;
                 MessageBox.Show("读取图片失败!" + ex.Message);
             }
         }
@@ -708,8 +710,10 @@ namespace InformationCollection {
                         this.imagebytes = this.entity[index].Picture;
                         System.IO.MemoryStream ms = new System.IO.MemoryStream(this.imagebytes);
                         Bitmap bm = new Bitmap(ms);
-                        Image im = Image.FromHbitmap(bm.GetHbitmap());
+                        Image im = new Bitmap(bm);
                         this.pbSelImage.Image = im;
+                        ms.Dispose();
+                        bm.Dispose();
                     }
                 }
                 else

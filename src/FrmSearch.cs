@@ -112,8 +112,10 @@ namespace InformationCollection
                             imagebyte = (byte[])dt.Rows[0]["图片"];
                             MemoryStream ms = new MemoryStream(imagebyte);
                             Bitmap bp = new Bitmap(ms);
-                            Image infocus_photo = Image.FromHbitmap(bp.GetHbitmap());
+                            Image infocus_photo = new Bitmap(bp);
                             this.pbPhoto.Image = infocus_photo;
+                            ms.Dispose();
+                            bp.Dispose();
                         }
                     }
                     else

@@ -64,12 +64,14 @@ namespace InformationCollection
                 }
                 byte[] imagebyte = new byte[0];
                 imagebyte = Cj.图片;
-                // The photo is decoded through a Bitmap and copied with FromHbitmap so the
+                // The photo is decoded through a Bitmap and copied into a new Bitmap so the
                 // displayed image does not depend on the stream staying open.
                 MemoryStream ms = new MemoryStream(imagebyte);
                 Bitmap bp = new Bitmap(ms);
-                Image infocus_photo = Image.FromHbitmap(bp.GetHbitmap());
+                Image infocus_photo = new Bitmap(bp);
                 this.pbSelImage.Image = infocus_photo;
+                ms.Dispose();
+                bp.Dispose();
             }
             else
             { 
@@ -95,8 +97,10 @@ namespace InformationCollection
                 imagebyte = Qcj.图片;
                 MemoryStream ms = new MemoryStream(imagebyte);
                 Bitmap bp = new Bitmap(ms);
-                Image infocus_photo = Image.FromHbitmap(bp.GetHbitmap());
+                Image infocus_photo = new Bitmap(bp);
                 this.pbSelImage.Image = infocus_photo;
+                ms.Dispose();
+                bp.Dispose();
             }
         }
         /// <summary>
@@ -114,24 +118,25 @@ namespace InformationCollection
                 {
                     this.pbSelImage.Image = null;
                     FileStream Fs;
-                    // If decoding fails after this point, the catch only shows a message and the
-                    // streams opened here are not disposed.
-                    Fs = new FileStream(fileDlg.FileName, FileMode.Open);
+                    // The file is closed before decoding, so a file that is no picture stays unlocked.
+                    Fs = new FileStream(fileDlg.FileName, FileMode.Open, FileAccess.Read);
                     imagebytes = new Byte[Fs.Length];
                     BinaryReader Br = new BinaryReader(Fs);
                     imagebytes = Br.ReadBytes(Convert.ToInt32(Fs.Length));
-                    MemoryStream ms = new MemoryStream(imagebytes);
-                    Bitmap bp = new Bitmap(ms);
-                    Image infocus_photo = Image.FromHbitmap(bp.GetHbitmap());
-                    this.pbSelImage.Image = infocus_photo;
                     Fs.Dispose();
                     Br.Close();
+                    MemoryStream ms = new MemoryStream(imagebytes);
+                    Bitmap bp = new Bitmap(ms);
+                    Image infocus_photo = new Bitmap(bp);
+                    this.pbSelImage.Image = infocus_photo;
                     ms.Dispose();
                     bp.Dispose();
                 }
             }
             catch (Exception ex)
             {
+                // No photo is kept from a failed pick, as the empty preview shows.
+                imagebytes = null;
                 MessageBox.Show("读取图片失败!" + ex.Message);
             }
         }

@@ -100,16 +100,21 @@ namespace InformationCollection.Tests
             int id = Db.Record("qcj", "曲阳", "垃圾满溢", "城管", null);
             var send = new FrmSend { ID = id, isCj = false };
             var result = DialogResult.None;
+            string path = Path.Combine(Path.GetTempPath(), "informationcollection-not-an-image.png");
+            File.WriteAllText(path, "not an image");
+            ui.OnDialog = dialog => Ui.PickFile(dialog, path);
             ui.Run(() =>
             {
                 send.Show();
+                Ui.Get<Button>(send, "btUpload").PerformClick();
                 Ui.Get<Button>(send, "btSend").PerformClick();
                 Assert.Empty(Db.Rows("SELECT id FROM qcj WHERE \"回复内容\" IS NOT NULL"));
                 Ui.Get<TextBox>(send, "txtReply").Text = "已清运";
                 Ui.Get<Button>(send, "btSend").PerformClick();
                 result = send.DialogResult;
             });
-            Assert.Equal(new[] { "是否回复整改信息?", "请填写回复内容！", "是否回复整改信息?", "没有上传图片，是否要回复？" }, ui.Messages);
+            Assert.StartsWith("读取图片失败!", ui.Messages[0]);
+            Assert.Equal(new[] { "是否回复整改信息?", "请填写回复内容！", "是否回复整改信息?", "没有上传图片，是否要回复？" }, ui.Messages.Skip(1));
             Assert.Equal(DialogResult.OK, result);
             var row = Db.Rows("SELECT \"回复内容\", \"图片2\" FROM qcj").Single();
             Assert.Equal(new object[] { "已清运", DBNull.Value }, row);
