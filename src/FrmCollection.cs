@@ -312,10 +312,8 @@ namespace InformationCollection
                     // The whole file is read into imagebytes. Those bytes are what gets saved, and
                     // the preview is only decoded from them.
                     FileStream fs = new FileStream(openFile.FileName, FileMode.Open, FileAccess.Read);
-                    imagebytes = new byte[fs.Length];
                     BinaryReader br = new BinaryReader(fs);
-                    // Convert.ToInt32 limits the read to files under 2 GB. The array allocated on
-                    // the previous line is replaced by the one ReadBytes returns.
+                    // Convert.ToInt32 limits the read to files under 2 GB.
                     imagebytes = br.ReadBytes(Convert.ToInt32(fs.Length));
                     // The file is closed before decoding, so a file that is no picture stays
                     // unlocked.
@@ -325,8 +323,7 @@ namespace InformationCollection
                     Bitmap bmp = new Bitmap(ms);
                     // The preview is a copy of the stream-backed Bitmap, so the stream and the
                     // Bitmap can be disposed below while the picture box keeps showing the image.
-                    Image im = new Bitmap(bmp);
-                    pbSelImage.Image = im;
+                    pbSelImage.Image = new Bitmap(bmp);
                     ms.Dispose();
                     bmp.Dispose();
                 }
@@ -369,7 +366,7 @@ namespace InformationCollection
                     return;
                 }
                 // The special-campaign flag is stored as the text "是" or "否", not as a boolean.
-                string specific = cbSpecific.Checked == true ? "是" : "否";
+                string specific = cbSpecific.Checked ? "是" : "否";
                 // District and street are read from the text, which is the selected item or what
                 // was typed.
                 string field = cbField.Text;

@@ -509,7 +509,6 @@ namespace InformationCollection {
                     // preview stays empty and the message is shown.
                     this.pbSelImage.Image = null;
                     System.IO.FileStream fs = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                    this.imagebytes = new byte[fs.Length];
                     System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
                     // The whole file is read into imagebytes, and those exact bytes are inserted
                     // with the record. The file is closed before decoding, and the picture box
@@ -519,8 +518,7 @@ namespace InformationCollection {
                     br.Close();
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(this.imagebytes);
                     Bitmap bm = new Bitmap(ms);
-                    Image im = new Bitmap(bm);
-                    this.pbSelImage.Image = im;
+                    this.pbSelImage.Image = new Bitmap(bm);
 
                     ms.Dispose();
                     bm.Dispose();
@@ -710,8 +708,7 @@ namespace InformationCollection {
                         this.imagebytes = this.entity[index].Picture;
                         System.IO.MemoryStream ms = new System.IO.MemoryStream(this.imagebytes);
                         Bitmap bm = new Bitmap(ms);
-                        Image im = new Bitmap(bm);
-                        this.pbSelImage.Image = im;
+                        this.pbSelImage.Image = new Bitmap(bm);
                         ms.Dispose();
                         bm.Dispose();
                     }

@@ -81,7 +81,7 @@ namespace InformationCollection
                 // Only a whole number with an optional sign passes; anything else is asked for again.
                 if (System.Text.RegularExpressions.Regex.IsMatch(sid, @"^[+-]?\d+$"))
                 {
-                    DataTable dt = new DataTable();
+                    DataTable dt;
                     // The combo text picks the table: "市检查" queries cj and anything else queries
                     // qcj, so the item texts must match this literal.
                     if (cbSearch.SelectedItem.ToString() == "市检查")
@@ -108,12 +108,10 @@ namespace InformationCollection
                         }
                         else
                         {
-                            byte[] imagebyte = new byte[0];
-                            imagebyte = (byte[])dt.Rows[0]["图片"];
+                            byte[] imagebyte = (byte[])dt.Rows[0]["图片"];
                             MemoryStream ms = new MemoryStream(imagebyte);
                             Bitmap bp = new Bitmap(ms);
-                            Image infocus_photo = new Bitmap(bp);
-                            this.pbPhoto.Image = infocus_photo;
+                            this.pbPhoto.Image = new Bitmap(bp);
                             ms.Dispose();
                             bp.Dispose();
                         }

@@ -62,14 +62,12 @@ namespace InformationCollection
                 {
                     return;
                 }
-                byte[] imagebyte = new byte[0];
-                imagebyte = Cj.图片;
+                byte[] imagebyte = Cj.图片;
                 // The photo is decoded through a Bitmap and copied into a new Bitmap so the
                 // displayed image does not depend on the stream staying open.
                 MemoryStream ms = new MemoryStream(imagebyte);
                 Bitmap bp = new Bitmap(ms);
-                Image infocus_photo = new Bitmap(bp);
-                this.pbSelImage.Image = infocus_photo;
+                this.pbSelImage.Image = new Bitmap(bp);
                 ms.Dispose();
                 bp.Dispose();
             }
@@ -93,12 +91,10 @@ namespace InformationCollection
                 {
                     return;
                 }
-                byte[] imagebyte = new byte[0];
-                imagebyte = Qcj.图片;
+                byte[] imagebyte = Qcj.图片;
                 MemoryStream ms = new MemoryStream(imagebyte);
                 Bitmap bp = new Bitmap(ms);
-                Image infocus_photo = new Bitmap(bp);
-                this.pbSelImage.Image = infocus_photo;
+                this.pbSelImage.Image = new Bitmap(bp);
                 ms.Dispose();
                 bp.Dispose();
             }
@@ -117,18 +113,15 @@ namespace InformationCollection
                 if (fileDlg.ShowDialog() == DialogResult.OK)
                 {
                     this.pbSelImage.Image = null;
-                    FileStream Fs;
                     // The file is closed before decoding, so a file that is no picture stays unlocked.
-                    Fs = new FileStream(fileDlg.FileName, FileMode.Open, FileAccess.Read);
-                    imagebytes = new Byte[Fs.Length];
+                    FileStream Fs = new FileStream(fileDlg.FileName, FileMode.Open, FileAccess.Read);
                     BinaryReader Br = new BinaryReader(Fs);
                     imagebytes = Br.ReadBytes(Convert.ToInt32(Fs.Length));
                     Fs.Dispose();
                     Br.Close();
                     MemoryStream ms = new MemoryStream(imagebytes);
                     Bitmap bp = new Bitmap(ms);
-                    Image infocus_photo = new Bitmap(bp);
-                    this.pbSelImage.Image = infocus_photo;
+                    this.pbSelImage.Image = new Bitmap(bp);
                     ms.Dispose();
                     bp.Dispose();
                 }
