@@ -652,7 +652,7 @@ namespace InformationCollection {
                     byte[] Data = new byte[100];
                     // The content of the buffer is not significant. The write only needs to
                     // succeed.
-                    networkStream.Write(Data, 0, 100);
+                    networkStream.Write(Data, 0, Data.Length);
 
                     TCPClient.Client.Shutdown(SocketShutdown.Both);
                     networkStream.Close();

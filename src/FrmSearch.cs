@@ -32,7 +32,7 @@ namespace InformationCollection
                     NetworkStream clientStream = client.GetStream();
                     byte[] buffer = new byte[100];
 
-                    clientStream.Write(buffer, 0, 100);
+                    clientStream.Write(buffer, 0, buffer.Length);
                     client.Client.Shutdown(SocketShutdown.Both);
                     clientStream.Close();
                     client.Close();
