@@ -697,7 +697,7 @@ namespace InformationCollection {
 
                     // The problem text is restored after the handlers have replaced it with the
                     // sheet's own issue text.
-                    this.txtProblem.Text = this.entity[index].Probrem;
+                    this.txtProblem.Text = this.entity[index].Problem;
                     this.cbScore.SelectedItem = this.entity[index].Score;
                     this.cbSpecific.Checked = this.entity[index].Specific;
 
@@ -747,7 +747,7 @@ namespace InformationCollection {
                     this.entity[index].Field = this.cbField.SelectedItem.ToString();
                     this.entity[index].Street = this.cbStreet.SelectedItem.ToString();
                     this.entity[index].Sample = this.cbSample.SelectedItem.ToString();
-                    this.entity[index].Probrem = this.txtProblem.Text;
+                    this.entity[index].Problem = this.txtProblem.Text;
                     this.entity[index].Score = this.cbScore.SelectedItem.ToString();
                     this.entity[index].Specific = this.cbSpecific.Checked;
                     this.entity[index].Picture = this.imagebytes;
@@ -865,7 +865,7 @@ namespace InformationCollection {
             /// <summary>
             /// 问题
             /// </summary>
-            public string Probrem { get; set; }
+            public string Problem { get; set; }
 
             /// <summary>
             /// 扣分

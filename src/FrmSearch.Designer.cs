@@ -36,7 +36,7 @@ namespace InformationCollection
             this.txtSDate = new System.Windows.Forms.TextBox();
             this.txtSProblem = new System.Windows.Forms.TextBox();
             this.txtSStreet = new System.Windows.Forms.TextBox();
-            this.txtSFiled = new System.Windows.Forms.TextBox();
+            this.txtSField = new System.Windows.Forms.TextBox();
             this.btSearch = new System.Windows.Forms.Button();
             this.lbDate = new System.Windows.Forms.Label();
             this.lbStreet = new System.Windows.Forms.Label();
@@ -104,13 +104,13 @@ namespace InformationCollection
             this.txtSStreet.Size = new System.Drawing.Size(118, 41);
             this.txtSStreet.TabIndex = 23;
             // 
-            // txtSFiled
+            // txtSField
             // 
-            this.txtSFiled.Location = new System.Drawing.Point(114, 413);
-            this.txtSFiled.Name = "txtSFiled";
-            this.txtSFiled.ReadOnly = true;
-            this.txtSFiled.Size = new System.Drawing.Size(118, 41);
-            this.txtSFiled.TabIndex = 24;
+            this.txtSField.Location = new System.Drawing.Point(114, 413);
+            this.txtSField.Name = "txtSField";
+            this.txtSField.ReadOnly = true;
+            this.txtSField.Size = new System.Drawing.Size(118, 41);
+            this.txtSField.TabIndex = 24;
             // 
             // btSearch
             // 
@@ -181,7 +181,7 @@ namespace InformationCollection
             this.Controls.Add(this.txtSDate);
             this.Controls.Add(this.txtSProblem);
             this.Controls.Add(this.txtSStreet);
-            this.Controls.Add(this.txtSFiled);
+            this.Controls.Add(this.txtSField);
             this.Controls.Add(this.btSearch);
             this.Controls.Add(this.lbDate);
             this.Controls.Add(this.lbStreet);
@@ -209,7 +209,7 @@ namespace InformationCollection
         private System.Windows.Forms.TextBox txtSDate;
         private System.Windows.Forms.TextBox txtSProblem;
         private System.Windows.Forms.TextBox txtSStreet;
-        private System.Windows.Forms.TextBox txtSFiled;
+        private System.Windows.Forms.TextBox txtSField;
         private System.Windows.Forms.Button btSearch;
         private System.Windows.Forms.Label lbDate;
         private System.Windows.Forms.Label lbStreet;

@@ -95,7 +95,7 @@ namespace InformationCollection
                     this.progressBar2.Value = 4;
                     if (dt.Rows.Count > 0)
                     {
-                        this.txtSFiled.Text = dt.Rows[0]["区域"].ToString();
+                        this.txtSField.Text = dt.Rows[0]["区域"].ToString();
                         this.txtSDate.Text = dt.Rows[0]["检查日期"].ToString();
                         this.txtSProblem.Text = dt.Rows[0]["存在问题"].ToString();
                         this.txtSStreet.Text = dt.Rows[0]["街道"].ToString();

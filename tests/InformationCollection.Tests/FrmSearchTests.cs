@@ -36,7 +36,7 @@ namespace InformationCollection.Tests
                 var form = new FrmSearch();
                 form.Show();
                 Search(form, "市检查", cj.ToString());
-                Assert.Equal("虹口", Ui.Get<TextBox>(form, "txtSFiled").Text);
+                Assert.Equal("虹口", Ui.Get<TextBox>(form, "txtSField").Text);
                 Assert.Equal("曲阳", Ui.Get<TextBox>(form, "txtSStreet").Text);
                 Assert.Equal("路面破损", Ui.Get<TextBox>(form, "txtSProblem").Text);
                 Assert.Equal(new DateTime(2026, 12, 1).ToString(), Ui.Get<TextBox>(form, "txtSDate").Text);
