@@ -1146,8 +1146,8 @@ namespace InformationCollection {
                     }
                 }
                 set {
-                    // Assigning null stores a null reference rather than DBNull. This class has no
-                    // method that clears the cell to DBNull.
+                    // Assigning null stores a null reference rather than DBNull. Set区域Null() is
+                    // the method that clears the cell to DBNull.
                     this[this.tableqcj.区域Column] = value;
                 }
             }
@@ -1156,9 +1156,7 @@ namespace InformationCollection {
             public string 街道 {
                 get {
                     try {
-                        // Reading 街道 while it is DBNull throws. This class has no Is街道Null method,
-                        // so a caller has to use DataRow.IsNull with the table's column, or catch
-                        // the exception.
+                        // Reading 街道 while it is DBNull throws, so test Is街道Null() first.
                         return ((string)(this[this.tableqcj.街道Column]));
                     }
                     catch (global::System.InvalidCastException e) {
