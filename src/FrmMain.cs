@@ -169,7 +169,7 @@ namespace InformationCollection {
                         {
                             // Distinct is applied before trimming, so values that differ only by
                             // padding could appear twice.
-                            this.cbField.Items.Add(item.ToString().Trim());
+                            this.cbField.Items.Add(item.Trim());
                         }
                     }
                     

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using InformationCollection.SqlDataSetTableAdapters;
 
 namespace InformationCollection
@@ -91,8 +90,7 @@ namespace InformationCollection
         private void menuItem1_Click(object sender, EventArgs e)
         {
             // Cancel is the default button, so an accidental confirm does not exit.
-            DialogResult dr = MessageBox.Show("是否退出?", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            if (dr == DialogResult.OK)
+            if (MessageBox.Show("是否退出?", "警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
                 this.DialogResult = DialogResult.OK;
                 this.Close();
